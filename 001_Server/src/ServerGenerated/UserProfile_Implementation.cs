@@ -16,7 +16,7 @@ namespace LightSwitchApplication.Implementation {
     [EdmEntityType(NamespaceName="LightSwitchApplication", Name="UserProfile")]
     [DebuggerNonUserCode()]
     [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
-    public class UserProfile : EntityObject, LightSwitchApplication.UserProfile.DetailsClass.IImplementation, IEntityImplementation {
+    public partial class UserProfile : EntityObject, LightSwitchApplication.UserProfile.DetailsClass.IImplementation, IEntityImplementation {
         
         private int _Id;
         private byte[] _RowVersion;
