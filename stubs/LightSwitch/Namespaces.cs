@@ -14,10 +14,3 @@ namespace Microsoft.LightSwitch.ServerGenerated
     {
     }
 }
-
-namespace Microsoft.LightSwitch.Authentication.Server
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
