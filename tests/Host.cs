@@ -5,7 +5,9 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
+using System.Web.Script.Serialization;
 using System.Xml.Linq;
 using Xunit;
 
@@ -21,6 +23,8 @@ namespace Tests
         {
             this.Root = Path.Combine(Path.GetTempPath(), "webroot-" + Guid.NewGuid().ToString("N"));
             Copy(Path.Combine(Repository, "001_Server"), this.Root);
+            string config = Path.Combine(this.Root, "Web.config");
+            File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), @"127\.0\.0\.1,\d+", "127.0.0.1," + FreePort()));
             int port = FreePort();
             ProcessStartInfo start = new ProcessStartInfo("bash", string.Format("\"{0}/start\" {1} {2}", Repository, port, FreePort())) { UseShellExecute = false };
             start.EnvironmentVariables["WEB_ROOT"] = this.Root;
@@ -79,6 +83,24 @@ namespace Tests
                 new System.Collections.Generic.KeyValuePair<string, string>("UserName", userName),
                 new System.Collections.Generic.KeyValuePair<string, string>("Password", password),
             })).Result.Content.ReadAsStringAsync().Result;
+        }
+
+        public System.Collections.Generic.Dictionary<string, object> Json(HttpClient client, string path)
+        {
+            return new JavaScriptSerializer().Deserialize<System.Collections.Generic.Dictionary<string, object>>(client.GetStringAsync(path).Result);
+        }
+
+        /// <summary>The first value that a query answers from the SQL Server stand-in's database file.</summary>
+        public object Query(string sql)
+        {
+            using (System.Data.Common.DbConnection connection = System.Data.Common.DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
+            {
+                connection.ConnectionString = "Data Source=" + Path.Combine(this.Root, "App_Data", "ApplicationData.sqlite");
+                connection.Open();
+                System.Data.Common.DbCommand command = connection.CreateCommand();
+                command.CommandText = sql;
+                return command.ExecuteScalar();
+            }
         }
 
         public void Dispose()

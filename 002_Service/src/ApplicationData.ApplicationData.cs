@@ -1,3 +1,4 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
 namespace LightSwitchApplication.Implementation
 {
    using System;
