@@ -85,9 +85,10 @@ namespace Tests
             })).Result.Content.ReadAsStringAsync().Result;
         }
 
-        public System.Collections.Generic.Dictionary<string, object> Json(HttpClient client, string path)
+        /// <summary>The JSON answer of a GET: dictionaries for objects, object[] for arrays.</summary>
+        public dynamic Json(HttpClient client, string path)
         {
-            return new JavaScriptSerializer().Deserialize<System.Collections.Generic.Dictionary<string, object>>(client.GetStringAsync(path).Result);
+            return new JavaScriptSerializer().DeserializeObject(client.GetStringAsync(path).Result);
         }
 
         /// <summary>The first value that a query answers from the SQL Server stand-in's database file.</summary>

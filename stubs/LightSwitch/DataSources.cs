@@ -9,7 +9,9 @@ using System.Data.EntityClient;
 using System.Data.Metadata.Edm;
 using System.Data.Objects;
 using System.Linq;
+using System.ServiceModel.DomainServices.Server;
 using Microsoft.LightSwitch.Details.Framework.Base;
+using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Internal;
 
@@ -39,11 +41,21 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             this.Context = context;
         }
 
+        /// <summary>
+        /// An attached WCF RIA data source when a domain service of the app answers the data service's entity types
+        /// by name in its default queries; else the app's own database.
+        /// </summary>
         internal static DataSource Create(DataService dataService)
         {
             Type type = dataService.GetType();
             Type contextType = type.Assembly.GetType(type.Namespace + ".Implementation." + type.Name, true);
-            return new IntrinsicDataSource(contextType, type.Name);
+            IEnumerable<string> entityTypes = type.GetProperties()
+                .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(EntitySet<>))
+                .Select(p => p.PropertyType.GetGenericArguments()[0].Name).OrderBy(n => n);
+            Type domainService = type.Assembly.GetTypes().FirstOrDefault(t => t.IsSubclassOf(typeof(DomainService))
+                && DomainService.DefaultQueries(t).Keys.Select(k => k.Name).OrderBy(n => n).SequenceEqual(entityTypes));
+            return domainService == null ? (DataSource)new IntrinsicDataSource(contextType, type.Name)
+                : new RiaDataSource((ObjectContext)Activator.CreateInstance(contextType), (DomainService)Activator.CreateInstance(domainService));
         }
 
         /// <summary>An entity set's entities, one picked by Id (*_Single, *_SingleOrDefault), or a query's.</summary>
@@ -67,6 +79,11 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         internal void Add(string entitySet, object entity)
         {
             this.Context.AddObject(entitySet, entity);
+        }
+
+        internal void Delete(object entity)
+        {
+            this.Context.DeleteObject(entity);
         }
 
         internal abstract void SaveChanges();
@@ -134,6 +151,85 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         {
             this.Validate();
             this.Context.SaveChanges();
+        }
+    }
+
+    /// <summary>
+    /// An attached WCF RIA data source: queries run on the domain service and their results are copied into the
+    /// implementation entities that the app's context holds; saving hands the added, changed and deleted entities to
+    /// the service's insert, update and delete operations and copies back what they set.
+    /// </summary>
+    internal sealed class RiaDataSource : DataSource
+    {
+        private readonly DomainService service;
+
+        internal RiaDataSource(ObjectContext context, DomainService service) : base(context)
+        {
+            this.service = service;
+            context.MetadataWorkspace.LoadFromAssembly(context.GetType().Assembly);
+        }
+
+        protected override IEnumerable<IEntityImplementation> All(string entitySet)
+        {
+            return this.Invoke(entitySet, null, null);
+        }
+
+        protected override IEnumerable<IEntityImplementation> Invoke(string entitySet, string name, object[] arguments)
+        {
+            Type type = this.Context.GetType().GetProperty(entitySet).PropertyType.GetGenericArguments()[0];
+            Type serviceType = DomainService.DefaultQueries(this.service.GetType()).Keys.Single(t => t.Name == type.Name);
+            List<IEntityImplementation> results = new List<IEntityImplementation>();
+            foreach (object result in this.service.Query(name, serviceType, arguments))
+            {
+                ObjectStateEntry held;
+                object entity;
+                if (this.Context.ObjectStateManager.TryGetObjectStateEntry(new EntityKey(this.Context.DefaultContainerName + "." + entitySet, "Id", Value(result, "Id")), out held))
+                {
+                    entity = held.Entity;
+                }
+                else
+                {
+                    entity = Activator.CreateInstance(type);
+                    Copy(result, entity);
+                    this.Context.AttachTo(entitySet, entity);
+                }
+                results.Add((IEntityImplementation)entity);
+            }
+            return results;
+        }
+
+        internal override void SaveChanges()
+        {
+            this.Validate();
+            foreach (ObjectStateEntry entry in this.Context.ObjectStateManager.GetObjectStateEntries(EntityState.Added | EntityState.Modified | EntityState.Deleted).ToList())
+            {
+                object entity = Activator.CreateInstance(DomainService.DefaultQueries(this.service.GetType()).Keys.Single(t => t.Name == entry.Entity.GetType().Name));
+                Copy(entry.Entity, entity);
+                this.service.Submit(entry.State == EntityState.Added ? DomainOperation.Insert : entry.State == EntityState.Modified ? DomainOperation.Update : DomainOperation.Delete, entity);
+                if (entry.State != EntityState.Deleted)
+                {
+                    Copy(entity, entry.Entity);
+                }
+            }
+            this.Context.AcceptAllChanges();
+        }
+
+        private static object Value(object from, string property)
+        {
+            return from.GetType().GetProperty(property).GetValue(from, null);
+        }
+
+        /// <summary>Copies the properties of one entity to those of the same name of another, where they differ.</summary>
+        private static void Copy(object from, object to)
+        {
+            foreach (System.Reflection.PropertyInfo property in to.GetType().GetProperties().Where(p => p.CanWrite && from.GetType().GetProperty(p.Name) != null))
+            {
+                object value = Value(from, property.Name);
+                if (!Equals(property.GetValue(to, null), value))
+                {
+                    property.SetValue(to, value, null);
+                }
+            }
         }
     }
 }

@@ -62,7 +62,7 @@ namespace WCFRIAService
 				try
 				{
 					string strThumbnailFile = string.Format("{0}_thumb{1}", Path.GetFileNameWithoutExtension(objUserPicture.ActualFileName), Path.GetExtension(objUserPicture.ActualFileName));
-					string strFullFilename = string.Format("{0}\\{1}", GetFileDirectory(), strThumbnailFile);
+					string strFullFilename = Path.Combine(GetFileDirectory(), strThumbnailFile);
 
 					FileStream objFileRead = new FileStream(strFullFilename, FileMode.Open);
 					long lngLength = objFileRead.Length;   //lngs is the length of your image  
@@ -93,7 +93,7 @@ namespace WCFRIAService
 				try
 				{
 					string strThumbnailFile = string.Format("{0}{1}", Path.GetFileNameWithoutExtension(objUserPicture.ActualFileName), Path.GetExtension(objUserPicture.ActualFileName));
-					string strFullFilename = string.Format("{0}\\{1}", GetFileDirectory(), strThumbnailFile);
+					string strFullFilename = Path.Combine(GetFileDirectory(), strThumbnailFile);
 
 					FileStream objFileRead = new FileStream(strFullFilename, FileMode.Open);
 					long lngLength = objFileRead.Length;   //lngs is the length of your image  
@@ -128,7 +128,7 @@ namespace WCFRIAService
 				try
 				{
 					string strThumbnailFile = string.Format("{0}_thumb{1}", Path.GetFileNameWithoutExtension(objUserPicture.ActualFileName), Path.GetExtension(objUserPicture.ActualFileName));
-					string strFullFilename = string.Format("{0}\\{1}", GetFileDirectory(), strThumbnailFile);
+					string strFullFilename = Path.Combine(GetFileDirectory(), strThumbnailFile);
 
 					FileStream objFileRead = new FileStream(strFullFilename, FileMode.Open);
 					long lngLength = objFileRead.Length;   //lngs is the length of your image  
@@ -159,7 +159,7 @@ namespace WCFRIAService
 				{
 					try
 					{
-						string strFullFilename = string.Format("{0}\\{1}", GetFileDirectory(), objUserPicture.ActualFileName);
+						string strFullFilename = Path.Combine(GetFileDirectory(), objUserPicture.ActualFileName);
 
 						FileStream objFileRead = new FileStream(strFullFilename, FileMode.Open);
 						long lngLength = objFileRead.Length;   //lngs is the length of your image  
@@ -263,7 +263,7 @@ namespace WCFRIAService
 
 		private static string GetFileDirectory()
 		{
-			string path = HostingEnvironment.MapPath(@"~\");
+			string path = HostingEnvironment.MapPath(@"~/");
 			int posBin = path.ToLower().IndexOf("bin");
 			if (posBin > -1)
 			{
@@ -304,8 +304,8 @@ namespace WCFRIAService
 		private static void MakeThumbnail(string path)
 		{
 			//create a temporary file name to copy with it in the case if this file is opened  
-			string tempName = string.Format(@"{0}\{1}_temp{2}", Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path), Path.GetExtension(path));
-			string thumbName = string.Format(@"{0}\{1}_thumb{2}", Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path), Path.GetExtension(path));
+			string tempName = Path.Combine(Path.GetDirectoryName(path), string.Format(@"{0}_temp{1}", Path.GetFileNameWithoutExtension(path), Path.GetExtension(path)));
+			string thumbName = Path.Combine(Path.GetDirectoryName(path), string.Format(@"{0}_thumb{1}", Path.GetFileNameWithoutExtension(path), Path.GetExtension(path)));
 
 			try
 			{
