@@ -162,11 +162,19 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
     internal sealed class RiaDataSource : DataSource
     {
         private readonly DomainService service;
+        private readonly ICollection<Type> entityTypes;
 
         internal RiaDataSource(ObjectContext context, DomainService service) : base(context)
         {
             this.service = service;
+            this.entityTypes = DomainService.DefaultQueries(service.GetType()).Keys;
             context.MetadataWorkspace.LoadFromAssembly(context.GetType().Assembly);
+        }
+
+        /// <summary>The domain service's entity type of the same name as an implementation entity type.</summary>
+        private Type ServiceType(Type implementation)
+        {
+            return this.entityTypes.Single(t => t.Name == implementation.Name);
         }
 
         protected override IEnumerable<IEntityImplementation> All(string entitySet)
@@ -177,9 +185,8 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         protected override IEnumerable<IEntityImplementation> Invoke(string entitySet, string name, object[] arguments)
         {
             Type type = this.Context.GetType().GetProperty(entitySet).PropertyType.GetGenericArguments()[0];
-            Type serviceType = DomainService.DefaultQueries(this.service.GetType()).Keys.Single(t => t.Name == type.Name);
             List<IEntityImplementation> results = new List<IEntityImplementation>();
-            foreach (object result in this.service.Query(name, serviceType, arguments))
+            foreach (object result in this.service.Query(name, this.ServiceType(type), arguments))
             {
                 ObjectStateEntry held;
                 object entity;
@@ -203,7 +210,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             this.Validate();
             foreach (ObjectStateEntry entry in this.Context.ObjectStateManager.GetObjectStateEntries(EntityState.Added | EntityState.Modified | EntityState.Deleted).ToList())
             {
-                object entity = Activator.CreateInstance(DomainService.DefaultQueries(this.service.GetType()).Keys.Single(t => t.Name == entry.Entity.GetType().Name));
+                object entity = Activator.CreateInstance(this.ServiceType(entry.Entity.GetType()));
                 Copy(entry.Entity, entity);
                 this.service.Submit(entry.State == EntityState.Added ? DomainOperation.Insert : entry.State == EntityState.Modified ? DomainOperation.Update : DomainOperation.Delete, entity);
                 if (entry.State != EntityState.Deleted)

@@ -309,54 +309,49 @@ namespace Microsoft.LightSwitch.Details.Framework
     {
         public Invocation CreateInvocation(object[] arguments)
         {
-            return new Invocation(this, arguments);
+            return new Invocation(() => this.Details.DataService.Query<TEntity>(this.Name, arguments));
         }
 
         public sealed class Invocation
         {
-            private readonly CreateQueryMethod<TDataService, TDetails, TEntity> method;
-            private readonly object[] arguments;
+            private readonly Func<IEnumerable<TEntity>> run;
 
-            internal Invocation(CreateQueryMethod<TDataService, TDetails, TEntity> method, object[] arguments)
+            internal Invocation(Func<IEnumerable<TEntity>> run)
             {
-                this.method = method;
-                this.arguments = arguments;
+                this.run = run;
             }
 
             public IDataServiceQueryable<TEntity> Execute()
             {
-                DataService dataService = this.method.Details.DataService;
-                return new DataServiceQueryable<TEntity>(() => dataService.Query<TEntity>(this.method.Name, this.arguments));
+                return new DataServiceQueryable<TEntity>(this.run);
             }
         }
     }
 
-    /// <summary>A query of a data service that answers one entity.</summary>
+    /// <summary>A query of a data service that answers one entity; a *_Single query throws unless there is exactly one.</summary>
     public sealed class CreateScalarQueryMethod<TDataService, TDetails, TEntity> : DetailsItem<TDetails, CreateScalarQueryMethod<TDataService, TDetails, TEntity>>
         where TDetails : DataServiceDetails
         where TEntity : class, IEntityObject
     {
         public Invocation CreateInvocation(object[] arguments)
         {
-            return new Invocation(this, arguments);
+            return new Invocation(() => this.Details.DataService.Query<TEntity>(this.Name, arguments), this.Name.EndsWith("_Single"));
         }
 
         public sealed class Invocation
         {
-            private readonly CreateScalarQueryMethod<TDataService, TDetails, TEntity> method;
-            private readonly object[] arguments;
+            private readonly Func<IEnumerable<TEntity>> run;
+            private readonly bool single;
 
-            internal Invocation(CreateScalarQueryMethod<TDataService, TDetails, TEntity> method, object[] arguments)
+            internal Invocation(Func<IEnumerable<TEntity>> run, bool single)
             {
-                this.method = method;
-                this.arguments = arguments;
+                this.run = run;
+                this.single = single;
             }
 
-            /// <summary>The one result; a *_Single query throws unless there is exactly one.</summary>
             public TEntity Execute()
             {
-                IEnumerable<TEntity> results = this.method.Details.DataService.Query<TEntity>(this.method.Name, this.arguments);
-                return this.method.Name.EndsWith("_Single") ? results.Single() : results.SingleOrDefault();
+                return this.single ? this.run().Single() : this.run().SingleOrDefault();
             }
         }
     }
