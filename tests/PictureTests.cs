@@ -49,7 +49,8 @@ namespace Tests
             Assert.Equal(file, ((dynamic)rows.Single(p => ((dynamic)p)["Id"] == id))["ActualFileName"]);
         }
 
-        // J5e anonymous (owner TestUser), J5f rename, J5g delete: only the owner's delete removes files and row.
+        // J5e anonymous (owner TestUser; a portrait's thumbnail is 150 px high), J5f rename, J5g delete: only the
+        // owner's delete removes files and row.
         [Fact]
         public void AnonymousPictureIsRenamedAndOnlyItsOwnerDeletesIt()
         {
@@ -58,6 +59,10 @@ namespace Tests
             string path = "UserPicturesData.svc/UserPictures(" + added["Id"] + ")";
             string file = Path.Combine(this.host.Root, "Files", (string)added["ActualFileName"]);
             Assert.StartsWith("TestUser_", (string)added["ActualFileName"]);
+            using (Image small = Image.FromFile(file.Replace(".png", "_thumb.png")))
+            {
+                Assert.Equal(new Size(75, 150), small.Size);
+            }
 
             Assert.True(anonymous.PutAsync(path, Form("PictureName", "Dusk")).Result.IsSuccessStatusCode);
             Assert.Equal("Dusk", this.host.Json(anonymous, "UserPicturesData.svc/UserPictures_SingleOrDefault?Id=" + added["Id"])["PictureName"]);
