@@ -50,7 +50,7 @@ namespace Tests
         }
 
         // J5e anonymous (owner TestUser; a portrait's thumbnail is 150 px high), J5f rename, J5g delete: only the
-        // owner's delete removes files and row.
+        // owner's rename is saved and only the owner's delete removes files and row.
         [Fact]
         public void AnonymousPictureIsRenamedAndOnlyItsOwnerDeletesIt()
         {
@@ -66,8 +66,11 @@ namespace Tests
 
             Assert.True(anonymous.PutAsync(path, Form("PictureName", "Dusk")).Result.IsSuccessStatusCode);
             Assert.Equal("Dusk", this.host.Json(anonymous, "UserPicturesData.svc/UserPictures_SingleOrDefault?Id=" + added["Id"])["PictureName"]);
+            HttpClient admin = this.host.Client(this.host.AdminName, this.host.AdminPassword);
+            Assert.False(admin.PutAsync(path, Form("PictureName", "Noon")).Result.IsSuccessStatusCode);
+            Assert.Equal("Dusk", this.host.Json(anonymous, "UserPicturesData.svc/UserPictures_SingleOrDefault?Id=" + added["Id"])["PictureName"]);
 
-            Assert.True(this.host.Client(this.host.AdminName, this.host.AdminPassword).DeleteAsync(path).Result.IsSuccessStatusCode);
+            Assert.True(admin.DeleteAsync(path).Result.IsSuccessStatusCode);
             Assert.True(File.Exists(file));
             Assert.Equal(1L, this.host.Query("SELECT count(*) FROM Pictures WHERE Id = " + added["Id"]));
 

@@ -177,6 +177,10 @@ namespace WCFRIAService
 		public void UpdateUserPicture(UserPicture objUserPicture)
 		{
 			Picture objPicture = Context.Pictures.Where(Pictures => Pictures.Id == objUserPicture.Id).FirstOrDefault();
+			if (objPicture.UserName != GetCurrentUserName())
+			{
+				throw new UnauthorizedAccessException("Only the owner can change a picture.");
+			}
 			objPicture.PictureName = objUserPicture.PictureName;
 			Context.SaveChanges();
 		}
@@ -234,19 +238,6 @@ namespace WCFRIAService
 			string strCurrentUserName = GetCurrentUserName();
 			if (strCurrentUserName == objFileRecord.UserName)
 			{
-
-				try
-				{
-					string sPhisicalFilesPath = GetFileDirectory();
-					string sFileName = objFileRecord.ActualFileName;
-
-					string thumbName = string.Format("{0}_thumb{1}", Path.GetFileNameWithoutExtension(sFileName), Path.GetExtension(sFileName));
-
-					File.Delete(Path.Combine(sPhisicalFilesPath, thumbName));
-					File.Delete(Path.Combine(sPhisicalFilesPath, objFileRecord.ActualFileName));
-				}
-				catch { }
-
 				//get the entity     
 				Picture objPicture = (from Pictures in Context.Pictures
 						   where Pictures.Id == objFileRecord.Id && Pictures.UserName == strCurrentUserName
@@ -254,6 +245,18 @@ namespace WCFRIAService
 
 				if (objPicture != null)
 				{
+					try
+					{
+						string sPhisicalFilesPath = GetFileDirectory();
+						string sFileName = objPicture.ActualFileName;
+
+						string thumbName = string.Format("{0}_thumb{1}", Path.GetFileNameWithoutExtension(sFileName), Path.GetExtension(sFileName));
+
+						File.Delete(Path.Combine(sPhisicalFilesPath, thumbName));
+						File.Delete(Path.Combine(sPhisicalFilesPath, sFileName));
+					}
+					catch { }
+
 					//delete the entity    
 					Context.Pictures.DeleteObject(objPicture);
 					Context.SaveChanges();
