@@ -21,7 +21,8 @@ namespace Tests
 
         public Host()
         {
-            this.Root = Path.Combine(Path.GetTempPath(), "webroot-" + Guid.NewGuid().ToString("N"));
+            // A folder name that holds "bin", as a web root's path may.
+            this.Root = Path.Combine(Path.GetTempPath(), "cabinet-" + Guid.NewGuid().ToString("N"));
             Copy(Path.Combine(Repository, "001_Server"), this.Root);
             string config = Path.Combine(this.Root, "Web.config");
             File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), @"127\.0\.0\.1,\d+", "127.0.0.1," + FreePort()));

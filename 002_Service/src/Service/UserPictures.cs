@@ -267,10 +267,10 @@ namespace WCFRIAService
 		private static string GetFileDirectory()
 		{
 			string path = HostingEnvironment.MapPath(@"~/");
-			int posBin = path.ToLower().IndexOf("bin");
+			int posBin = path.ToLower().IndexOf(Path.DirectorySeparatorChar + "bin" + Path.DirectorySeparatorChar);
 			if (posBin > -1)
 			{
-				path = path.Substring(0, posBin);
+				path = path.Substring(0, posBin + 1);
 			}
 			path = path + @"Files";
 
