@@ -5,7 +5,7 @@ namespace Tests
 {
     public class PermissionsTests
     {
-        // J7: the permissions come from the application that the runtime composes from the app's MEF exports.
+        // The permissions come from the application that the runtime composes from the app's MEF exports.
         [Fact]
         public void AllPermissionsListTheAppsPermissions()
         {

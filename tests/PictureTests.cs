@@ -18,7 +18,8 @@ namespace Tests
             this.host = host;
         }
 
-        // J5e signed in, then J5a-J5d and J6 read it back: thumbnails for UserPictures, full images for BigPictures.
+        // Added signed in, then read back from every query and from ApplicationData: thumbnails for UserPictures,
+        // full images for BigPictures.
         [Fact]
         public void UploadedPictureComesBackAsThumbnailAndFullImage()
         {
@@ -49,7 +50,7 @@ namespace Tests
             Assert.Equal(file, ((dynamic)rows.Single(p => ((dynamic)p)["Id"] == id))["ActualFileName"]);
         }
 
-        // J5e anonymous (owner TestUser; a portrait's thumbnail is 150 px high), J5f rename, J5g delete: only the
+        // Added anonymously (owner TestUser; a portrait's thumbnail is 150 px high), renamed, deleted: only the
         // owner's rename is saved and only the owner's delete removes files and row.
         [Fact]
         public void AnonymousPictureIsRenamedAndOnlyItsOwnerDeletesIt()

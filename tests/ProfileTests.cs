@@ -14,7 +14,8 @@ namespace Tests
             this.host = host;
         }
 
-        // J2, J4, J3 over J6: the only test that saves the administrator's profile.
+        // GetProfile, UpdateProfile and GetUserDetails over ApplicationData: the only test that saves the
+        // administrator's profile.
         [Fact]
         public void ProfileIsInsertedThenUpdatedAndReadBack()
         {

@@ -13,7 +13,7 @@ namespace Tests
             this.host = host;
         }
 
-        // J1: ValidateUser.ashx checks the user's password with Membership.
+        // ValidateUser.ashx checks the user's password with Membership.
         [Fact]
         public void ValidateUserAnswersWhetherThePasswordIsRight()
         {
