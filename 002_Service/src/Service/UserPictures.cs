@@ -46,8 +46,7 @@ namespace WCFRIAService
 		[Query(IsDefault = true)]
 		public IQueryable<UserPicture> GetPictures()
 		{
-			List<UserPicture> lstUserPictures = new List<UserPicture>(); ;
-			var test = Context.Pictures;
+			List<UserPicture> lstUserPictures = new List<UserPicture>();
 			lstUserPictures = (from Pictures in Context.Pictures
 							   select new UserPicture
 							   {
@@ -66,10 +65,10 @@ namespace WCFRIAService
 
 					FileStream objFileRead = new FileStream(strFullFilename, FileMode.Open);
 					long lngLength = objFileRead.Length;   //lngs is the length of your image  
-					byte[] lngArray = new byte[(int)lngLength];
-					objFileRead.Read(lngArray, 0, (int)objFileRead.Length);
+					byte[] bytImage = new byte[(int)lngLength];
+					objFileRead.Read(bytImage, 0, (int)objFileRead.Length);
 					objFileRead.Close();
-					objUserPicture.FileImage = lngArray;
+					objUserPicture.FileImage = bytImage;
 				}
 				catch { }
 			}
@@ -79,8 +78,7 @@ namespace WCFRIAService
 		[Query(IsDefault = true)]
 		public IQueryable<BigPicture> GetBigPictures()
 		{
-			List<BigPicture> lstBigPictures = new List<BigPicture>(); ;
-			var test = Context.Pictures;
+			List<BigPicture> lstBigPictures = new List<BigPicture>();
 			lstBigPictures = (from Pictures in Context.Pictures
 							  select new BigPicture
 							  {
@@ -88,19 +86,19 @@ namespace WCFRIAService
 								  ActualFileName = Pictures.ActualFileName,
 							  }).ToList();
 
-			foreach (BigPicture objUserPicture in lstBigPictures)
+			foreach (BigPicture objBigPicture in lstBigPictures)
 			{
 				try
 				{
-					string strThumbnailFile = string.Format("{0}{1}", Path.GetFileNameWithoutExtension(objUserPicture.ActualFileName), Path.GetExtension(objUserPicture.ActualFileName));
-					string strFullFilename = Path.Combine(GetFileDirectory(), strThumbnailFile);
+					string strFileName = string.Format("{0}{1}", Path.GetFileNameWithoutExtension(objBigPicture.ActualFileName), Path.GetExtension(objBigPicture.ActualFileName));
+					string strFullFilename = Path.Combine(GetFileDirectory(), strFileName);
 
 					FileStream objFileRead = new FileStream(strFullFilename, FileMode.Open);
 					long lngLength = objFileRead.Length;   //lngs is the length of your image  
-					byte[] lngArray = new byte[(int)lngLength];
-					objFileRead.Read(lngArray, 0, (int)objFileRead.Length);
+					byte[] bytImage = new byte[(int)lngLength];
+					objFileRead.Read(bytImage, 0, (int)objFileRead.Length);
 					objFileRead.Close();
-					objUserPicture.FileImage = lngArray;
+					objBigPicture.FileImage = bytImage;
 				}
 				catch { }
 			}
@@ -109,7 +107,7 @@ namespace WCFRIAService
 
 		public IQueryable<UserPicture> GetUserPictures(string UserID)
 		{
-			List<UserPicture> lstUserPictures = new List<UserPicture>();;
+			List<UserPicture> lstUserPictures = new List<UserPicture>();
 			if (UserID != null)
 			{
 				lstUserPictures = (from Pictures in Context.Pictures
@@ -132,10 +130,10 @@ namespace WCFRIAService
 
 					FileStream objFileRead = new FileStream(strFullFilename, FileMode.Open);
 					long lngLength = objFileRead.Length;   //lngs is the length of your image  
-					byte[] lngArray = new byte[(int)lngLength];
-					objFileRead.Read(lngArray, 0, (int)objFileRead.Length);
+					byte[] bytImage = new byte[(int)lngLength];
+					objFileRead.Read(bytImage, 0, (int)objFileRead.Length);
 					objFileRead.Close();
-					objUserPicture.FileImage = lngArray;
+					objUserPicture.FileImage = bytImage;
 				}
 				catch { }
 			}
@@ -144,34 +142,34 @@ namespace WCFRIAService
 
 		public BigPicture GetBigPicture(int? Id)
 		{
-			BigPicture objUserPicture = new BigPicture();
+			BigPicture objBigPicture = new BigPicture();
 			if (Id.HasValue)
 			{
-				objUserPicture = (from Pictures in Context.Pictures
-								  where Pictures.Id == Id
-								  select new BigPicture
-								  {
-									  Id = Pictures.Id,
-									  ActualFileName = Pictures.ActualFileName,
-								  }).FirstOrDefault();
+				objBigPicture = (from Pictures in Context.Pictures
+								 where Pictures.Id == Id
+								 select new BigPicture
+								 {
+									 Id = Pictures.Id,
+									 ActualFileName = Pictures.ActualFileName,
+								 }).FirstOrDefault();
 
-				if (objUserPicture != null)
+				if (objBigPicture != null)
 				{
 					try
 					{
-						string strFullFilename = Path.Combine(GetFileDirectory(), objUserPicture.ActualFileName);
+						string strFullFilename = Path.Combine(GetFileDirectory(), objBigPicture.ActualFileName);
 
 						FileStream objFileRead = new FileStream(strFullFilename, FileMode.Open);
 						long lngLength = objFileRead.Length;   //lngs is the length of your image  
-						byte[] lngArray = new byte[(int)lngLength];
-						objFileRead.Read(lngArray, 0, (int)objFileRead.Length);
+						byte[] bytImage = new byte[(int)lngLength];
+						objFileRead.Read(bytImage, 0, (int)objFileRead.Length);
 						objFileRead.Close();
-						objUserPicture.FileImage = lngArray;
+						objBigPicture.FileImage = bytImage;
 					}
 					catch { }
 				}
 			}
-			return objUserPicture;
+			return objBigPicture;
 		}
 
 		public void UpdateUserPicture(UserPicture objUserPicture)
