@@ -263,8 +263,8 @@ namespace LightSwitchApplication
             #endregion
             /// <summary>Initializes automatically generated helper fields.</summary>
             static DetailsClass() {
-                var getUserPicturesEntry = DetailsClass.MethodSetProperties.GetUserPictures;
-                var userPicturesEntry = PropertySetProperties.UserPictures;
+                MethodSetProperties.GetUserPictures.GetType();
+                PropertySetProperties.UserPictures.GetType();
             }
         }
     }

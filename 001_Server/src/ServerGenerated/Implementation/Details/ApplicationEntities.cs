@@ -127,7 +127,7 @@ namespace LightSwitchApplication {
             
             static DetailsClass() {
                 __BigPictureEntry = new Entry(__BigPicture_CreateNew, __BigPicture_Created, __BigPicture_AllowSaveWithErrors);
-                EntityStorageProperty<BigPicture, DetailsClass, int>.Entry defaultId = PropertySetProperties.Id;
+                PropertySetProperties.Id.GetType();
             }
             
             private static BigPicture __BigPicture_CreateNew(EntitySet<BigPicture> es) {
@@ -484,7 +484,7 @@ namespace LightSwitchApplication {
             
             static DetailsClass() {
                 __UserPictureEntry = new Entry(__UserPicture_CreateNew, __UserPicture_Created, __UserPicture_AllowSaveWithErrors);
-                EntityStorageProperty<UserPicture, DetailsClass, int>.Entry defaultId = PropertySetProperties.Id;
+                PropertySetProperties.Id.GetType();
             }
             
             private static UserPicture __UserPicture_CreateNew(EntitySet<UserPicture> es) {
