@@ -23,7 +23,7 @@ namespace Tests
         {
             // A folder name that holds "bin", as a web root's path may.
             this.Root = Path.Combine(Path.GetTempPath(), "cabinet-" + Guid.NewGuid().ToString("N"));
-            Copy(Path.Combine(Repository, "001_Server"), this.Root);
+            Copy(Path.Combine(Repository, "Server"), this.Root);
             string config = Path.Combine(this.Root, "Web.config");
             File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), @"127\.0\.0\.1,\d+", "127.0.0.1," + FreePort()));
             int port = FreePort();
