@@ -48,6 +48,13 @@ namespace Tests
             Assert.Equal(image, Bytes(this.host.Json(admin, "UserPicturesData.svc/BigPictures_Single?Id=" + id)));
             object[] rows = this.host.Json(admin, "ApplicationData.svc/Pictures");
             Assert.Equal(file, ((dynamic)rows.Single(p => ((dynamic)p)["Id"] == id))["ActualFileName"]);
+
+            // A file that is no image is refused and leaves no temporary copy behind.
+            MultipartFormDataContent broken = new MultipartFormDataContent();
+            broken.Add(new StringContent("Broken"), "PictureName");
+            broken.Add(new ByteArrayContent(new byte[] { 1, 2, 3 }), "FileImage", "picture.png");
+            Assert.False(admin.PostAsync("UserPicturesData.svc/UserPictures", broken).Result.IsSuccessStatusCode);
+            Assert.Empty(Directory.GetFiles(Path.Combine(this.host.Root, "Files"), "*_temp.png"));
         }
 
         // Added anonymously (owner TestUser; a portrait's thumbnail is 150 px high), renamed, deleted: only the

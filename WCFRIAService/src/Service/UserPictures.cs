@@ -175,6 +175,10 @@ namespace WCFRIAService
 		public void UpdateUserPicture(UserPicture objUserPicture)
 		{
 			Picture objPicture = Context.Pictures.Where(Pictures => Pictures.Id == objUserPicture.Id).FirstOrDefault();
+			if (objPicture == null)
+			{
+				throw new InvalidOperationException("The picture no longer exists.");
+			}
 			if (objPicture.UserName != GetCurrentUserName())
 			{
 				throw new UnauthorizedAccessException("Only the owner can change a picture.");
@@ -315,23 +319,30 @@ namespace WCFRIAService
 			}
 			catch { }
 
-			//create the original image   
-			Image orgImage = Image.FromFile(tempName);
-			Image imgThumb;
+			Image orgImage = null;
+			Image imgThumb = null;
+			try
+			{
+				//create the original image   
+				orgImage = Image.FromFile(tempName);
 
-			//calculate the ratio for the thumbnail (largest side).   
-			float ratio = 150 / (float)Math.Max(orgImage.Height, orgImage.Width);
+				//calculate the ratio for the thumbnail (largest side).   
+				float ratio = 150 / (float)Math.Max(orgImage.Height, orgImage.Width);
 
-			//get the thumbnail image   
-			imgThumb = orgImage.GetThumbnailImage((int)(orgImage.Width * ratio), (int)(orgImage.Height * ratio), null, System.IntPtr.Zero);
+				//get the thumbnail image   
+				imgThumb = orgImage.GetThumbnailImage((int)(orgImage.Width * ratio), (int)(orgImage.Height * ratio), null, System.IntPtr.Zero);
 
-			//save the thumbnail image   
-			imgThumb.Save(thumbName);
-			orgImage.Dispose();
-			imgThumb.Dispose();
+				//save the thumbnail image   
+				imgThumb.Save(thumbName);
+			}
+			finally
+			{
+				if (orgImage != null) orgImage.Dispose();
+				if (imgThumb != null) imgThumb.Dispose();
 
-			//delete the temporary file   
-			File.Delete(tempName);
+				//delete the temporary file, also when the image can't be read or its thumbnail made   
+				File.Delete(tempName);
+			}
 		}
 
 		private static string GetCurrentUserName()
