@@ -50,10 +50,7 @@ namespace Tests
             Assert.Equal(file, ((dynamic)rows.Single(p => ((dynamic)p)["Id"] == id))["ActualFileName"]);
 
             // A file that is no image is refused and leaves no temporary copy behind.
-            MultipartFormDataContent broken = new MultipartFormDataContent();
-            broken.Add(new StringContent("Broken"), "PictureName");
-            broken.Add(new ByteArrayContent(new byte[] { 1, 2, 3 }), "FileImage", "picture.png");
-            Assert.False(admin.PostAsync("UserPicturesData.svc/UserPictures", broken).Result.IsSuccessStatusCode);
+            Assert.False(Post(admin, "Broken", new byte[] { 1, 2, 3 }).IsSuccessStatusCode);
             Assert.Empty(Directory.GetFiles(Path.Combine(this.host.Root, "Files"), "*_temp.png"));
         }
 
@@ -89,12 +86,17 @@ namespace Tests
 
         private dynamic Upload(HttpClient client, string name, byte[] image)
         {
+            HttpResponseMessage response = Post(client, name, image);
+            Assert.True(response.IsSuccessStatusCode);
+            return new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(response.Content.ReadAsStringAsync().Result);
+        }
+
+        private static HttpResponseMessage Post(HttpClient client, string name, byte[] image)
+        {
             MultipartFormDataContent content = new MultipartFormDataContent();
             content.Add(new StringContent(name), "PictureName");
             content.Add(new ByteArrayContent(image), "FileImage", "picture.png");
-            HttpResponseMessage response = client.PostAsync("UserPicturesData.svc/UserPictures", content).Result;
-            Assert.True(response.IsSuccessStatusCode);
-            return new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(response.Content.ReadAsStringAsync().Result);
+            return client.PostAsync("UserPicturesData.svc/UserPictures", content).Result;
         }
 
         private static FormUrlEncodedContent Form(string key, string value)
